@@ -1,0 +1,7 @@
+namespace DirectoryProg
+{
+    public class ClassDirectory
+    {
+        public const int CLASSDIR_SHREDITERATIONS_DEF = 3;
+    }
+}
