@@ -170,9 +170,9 @@ namespace DirectoryProg
 
         private void BtnFont2_Click(object sender, EventArgs e)
         {
+            // FodFont2 keeps the choice; m_tOptions.m_tEditFont is only written in StoreOptions.
             if (FodFont2.ShowDialog() == DialogResult.OK)
             {
-                m_tOptions.m_tEditFont = FodFont2.Font;
                 BtnFont2.Text = FodFont2.Font.Name;
                 m_bUseFontSettings = true;
             }
@@ -182,9 +182,8 @@ namespace DirectoryProg
         {
             // The default edit font is 2 points larger than the icon title font. For example, a 9
             // pt icon title font gives an 11 pt edit font.
-            m_tOptions.m_tEditFont = new Font(ClassOptions.DIRECTORY_EDITFONT_NAME_DEF, SystemFonts.IconTitleFont.Size + 2.0f);
-            FodFont2.Font = m_tOptions.m_tEditFont;
-            BtnFont2.Text = m_tOptions.m_tEditFont.Name;
+            FodFont2.Font = new Font(ClassOptions.DIRECTORY_EDITFONT_NAME_DEF, SystemFonts.IconTitleFont.Size + 2.0f);
+            BtnFont2.Text = FodFont2.Font.Name;
             m_bUseFontSettings = false;
         }
 

@@ -53,6 +53,14 @@ namespace DirectoryProg.Tests
         }
 
         /// <summary>
+        /// Presses OK on one of Mono's common dialogs.
+        /// </summary>
+        private static void PressDialogOk(Form tDialog)
+        {
+            tDialog.Controls.OfType<Button>().First(tButton => tButton.DialogResult == DialogResult.OK || tButton.Text == "OK").PerformClick();
+        }
+
+        /// <summary>
         /// Runs tTrigger; a modal form of type T that it opens is handed to tAnswer, which must
         /// close it. Returns whether one opened.
         /// </summary>
@@ -176,10 +184,15 @@ namespace DirectoryProg.Tests
             tOptions.m_sCharset = "utf-16";
             tOptions.m_iShredIterations = 9;
             tOptions.m_bUseFontSettings = true;
-            tOptions.m_tEditFont = new Font(FontFamily.GenericSansSerif, 20.0f);
+            Font tEditFont = new Font(FontFamily.GenericSansSerif, 20.0f);
+            tOptions.m_tEditFont = tEditFont;
 
             using (FrmOptions frm = Open(tOptions))
             {
+                // A picked or reset edit font reaches the options only through StoreOptions, so
+                // Cancel keeps the stored one.
+                Assert.True(WithModal<Form>(() => Click(frm, "BtnFont2"), PressDialogOk));
+                Assert.Same(tEditFont, tOptions.m_tEditFont);
                 Click(frm, "BtnCSVSeparatorReset");
                 Click(frm, "BtnCharsetReset");
                 Click(frm, "BtnShredIterationsReset");
@@ -190,11 +203,12 @@ namespace DirectoryProg.Tests
                 Assert.Equal("utf-8", Find<ComboBox>(frm, "CbbCharset").Text);
                 Assert.Equal("3", Find<ComboBox>(frm, "CbbShredIterations").Text);
 
-                Assert.Equal(SystemFonts.IconTitleFont.Size + 2.0f, tOptions.m_tEditFont.Size);
+                Assert.Same(tEditFont, tOptions.m_tEditFont);
                 Assert.Equal(new Font(ClassOptions.DIRECTORY_EDITFONT_NAME_DEF, 10.0f).Name, Find<Button>(frm, "BtnFont2").Text);
 
                 frm.StoreOptions();
                 Assert.False(tOptions.m_bUseFontSettings);
+                Assert.Equal(Find<Button>(frm, "BtnFont2").Text, tOptions.m_tEditFont.Name);
             }
         }
 
@@ -228,7 +242,7 @@ namespace DirectoryProg.Tests
                 {
                     cldColor.Color = Color.Red;
                     cldColor.CustomColors = new[] { 0x0000FF, 0x00FF00 };
-                    f.Controls.OfType<Button>().First(tButton => tButton.DialogResult == DialogResult.OK || tButton.Text == "OK").PerformClick();
+                    PressDialogOk(f);
                 }));
                 Assert.Equal(Color.Red, pnlEdit.BackColor);
                 Assert.Equal(Color.Red, edtSeparator.BackColor);
