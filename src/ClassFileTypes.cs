@@ -38,7 +38,7 @@ namespace DirectoryProg
         /// </summary>
         public List<string> GetNormalFileTypes()
         {
-            string[] m_sa_FileTypes = { "*.---",
+            string[] saFileTypes = { "*.---",
                                     "*.$$$",
                                     "*.$AC",
                                     "*.$SYM",
@@ -90,7 +90,7 @@ namespace DirectoryProg
                                     "*.UMB",
                                     "*.UMI",
                                     "*.VMD" };
-            return new List<string>(m_sa_FileTypes);
+            return new List<string>(saFileTypes);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace DirectoryProg
         public List<string> GetAdvancedFileTypes(bool bCombine)
         {
             List<string> slFileTypesNormal = GetNormalFileTypes();
-            string[] m_sa_FileTypesA = { "*.BSC",
+            string[] saFileTypesAdvanced = { "*.BSC",
                                      "*.CSM",
                                      "*.DCU",
                                      "*MT.DEP",
@@ -128,7 +128,7 @@ namespace DirectoryProg
                                      "v17" + m_sPathSeparator + "DocumentLayout.backup.json",
                                      "v17" + m_sPathSeparator + "DocumentLayout.json"
             };
-            List<string> slFileTypes = new List<string>(m_sa_FileTypesA);
+            List<string> slFileTypes = new List<string>(saFileTypesAdvanced);
             if (bCombine)
             {
                 slFileTypes.AddRange(slFileTypesNormal);
@@ -144,7 +144,7 @@ namespace DirectoryProg
         {
             // The combined advanced list is built here whether or not bCombine asks for it.
             List<string> slFileTypesAdvanced = GetAdvancedFileTypes(true);
-            string[] m_sa_FileTypesC = { "*.BMP",
+            string[] saFileTypesCritical = { "*.BMP",
                                      "*.DB",
                                      "*.DSW",
                                      "*.DOC",
@@ -167,7 +167,7 @@ namespace DirectoryProg
                                      "*.TXT",
                                      "*.XLS",
                                      "*.XLSX" };
-            List<string> slFileTypes = new List<string>(m_sa_FileTypesC);
+            List<string> slFileTypes = new List<string>(saFileTypesCritical);
             if (bCombine)
             {
                 // The lists are appended without removing duplicates, so any pattern added to two
