@@ -99,7 +99,6 @@ namespace DirectoryProg
         /// </summary>
         public List<string> GetAdvancedFileTypes(bool bCombine)
         {
-            List<string> slFileTypesNormal = GetNormalFileTypes();
             string[] saFileTypesAdvanced = { "*.BSC",
                                      "*.CSM",
                                      "*.DCU",
@@ -131,7 +130,7 @@ namespace DirectoryProg
             List<string> slFileTypes = new List<string>(saFileTypesAdvanced);
             if (bCombine)
             {
-                slFileTypes.AddRange(slFileTypesNormal);
+                slFileTypes.AddRange(GetNormalFileTypes());
             }
             return slFileTypes;
         }
@@ -142,8 +141,6 @@ namespace DirectoryProg
         /// </summary>
         public List<string> GetCriticalFileTypes(bool bCombine)
         {
-            // The combined advanced list is built here whether or not bCombine asks for it.
-            List<string> slFileTypesAdvanced = GetAdvancedFileTypes(true);
             string[] saFileTypesCritical = { "*.BMP",
                                      "*.DB",
                                      "*.DSW",
@@ -172,7 +169,7 @@ namespace DirectoryProg
             {
                 // The lists are appended without removing duplicates, so any pattern added to two
                 // levels would appear twice in the combined result.
-                slFileTypes.AddRange(slFileTypesAdvanced);
+                slFileTypes.AddRange(GetAdvancedFileTypes(true));
             }
             return slFileTypes;
         }
