@@ -253,7 +253,7 @@ namespace DirectoryProg
             PnlColorPanel.Name = "PnlColorPanel";
             PnlColorPanel.Size = new System.Drawing.Size(38, 24);
             PnlColorPanel.TabIndex = 19;
-            PnlColorPanel.Click += PnlColorEditFont_Click;
+            PnlColorPanel.Click += PnlColor_Click;
             // 
             // PnlColorForm
             // 
@@ -264,7 +264,7 @@ namespace DirectoryProg
             PnlColorForm.Name = "PnlColorForm";
             PnlColorForm.Size = new System.Drawing.Size(38, 24);
             PnlColorForm.TabIndex = 18;
-            PnlColorForm.Click += PnlColorEditFont_Click;
+            PnlColorForm.Click += PnlColor_Click;
             // 
             // PnlColorControlFont
             // 
@@ -275,7 +275,7 @@ namespace DirectoryProg
             PnlColorControlFont.Name = "PnlColorControlFont";
             PnlColorControlFont.Size = new System.Drawing.Size(38, 24);
             PnlColorControlFont.TabIndex = 17;
-            PnlColorControlFont.Click += PnlColorEditFont_Click;
+            PnlColorControlFont.Click += PnlColor_Click;
             // 
             // PnlColorButton
             // 
@@ -286,7 +286,7 @@ namespace DirectoryProg
             PnlColorButton.Name = "PnlColorButton";
             PnlColorButton.Size = new System.Drawing.Size(35, 24);
             PnlColorButton.TabIndex = 16;
-            PnlColorButton.Click += PnlColorEditFont_Click;
+            PnlColorButton.Click += PnlColor_Click;
             // 
             // PnlColorButtonFont
             // 
@@ -297,7 +297,7 @@ namespace DirectoryProg
             PnlColorButtonFont.Name = "PnlColorButtonFont";
             PnlColorButtonFont.Size = new System.Drawing.Size(38, 24);
             PnlColorButtonFont.TabIndex = 15;
-            PnlColorButtonFont.Click += PnlColorEditFont_Click;
+            PnlColorButtonFont.Click += PnlColor_Click;
             // 
             // BtnColorsReset
             // 
@@ -317,7 +317,7 @@ namespace DirectoryProg
             PnlColorEdit.Name = "PnlColorEdit";
             PnlColorEdit.Size = new System.Drawing.Size(38, 24);
             PnlColorEdit.TabIndex = 14;
-            PnlColorEdit.Click += PnlColorEditFont_Click;
+            PnlColorEdit.Click += PnlColor_Click;
             // 
             // PnlColorEditFont
             // 
@@ -328,7 +328,7 @@ namespace DirectoryProg
             PnlColorEditFont.Name = "PnlColorEditFont";
             PnlColorEditFont.Size = new System.Drawing.Size(38, 24);
             PnlColorEditFont.TabIndex = 13;
-            PnlColorEditFont.Click += PnlColorEditFont_Click;
+            PnlColorEditFont.Click += PnlColor_Click;
             // 
             // ChkVirtualMode
             // 

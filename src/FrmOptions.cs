@@ -75,7 +75,7 @@ namespace DirectoryProg
         /// pick, all seven swatches are copied into the preview set, not just the clicked one. This
         /// keeps the preview set equal to what the swatches show.
         /// </summary>
-        private void PnlColorEditFont_Click(object sender, EventArgs e)
+        private void PnlColor_Click(object sender, EventArgs e)
         {
             Panel tControl;
 
