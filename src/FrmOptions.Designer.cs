@@ -674,7 +674,7 @@ namespace DirectoryProg
             // 
             // LisIncludeDirs
             // 
-            LisIncludeDirs.Columns.AddRange(new ColumnHeader[] { ColExcludePath });
+            LisIncludeDirs.Columns.AddRange(new ColumnHeader[] { ColIncludePath });
             LisIncludeDirs.HeaderStyle = ColumnHeaderStyle.None;
             LisIncludeDirs.HideSelection = false;
             LisIncludeDirs.Location = new System.Drawing.Point(6, 253);
@@ -722,7 +722,7 @@ namespace DirectoryProg
             // 
             // LisExcludeDirs
             // 
-            LisExcludeDirs.Columns.AddRange(new ColumnHeader[] { ColIncludePath });
+            LisExcludeDirs.Columns.AddRange(new ColumnHeader[] { ColExcludePath });
             LisExcludeDirs.HeaderStyle = ColumnHeaderStyle.None;
             LisExcludeDirs.HideSelection = false;
             LisExcludeDirs.Location = new System.Drawing.Point(7, 54);
