@@ -130,7 +130,6 @@ namespace DirectoryProg
                 m_tTempFormColors.ResetDefaultColorsDark();
                 m_tTempFormColors.ResetColors();
             }
-            m_tTempFormColors.ResetColors();
 
             // Assign colors to panels
             PnlColorEditFont.BackColor = m_tTempFormColors.GetColor(ClassFormColors.ColorType.EditFont);
